@@ -1,0 +1,7 @@
+CREATE TABLE IF NOT EXISTS FECab (
+  EmpresaId BIGINT NOT NULL,
+  FEFechaAlta DATE NOT NULL,
+  FECabId BIGINT NOT NULL,
+  FEFacturaEsExterna SMALLINT NOT NULL,
+  PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId)
+);
