@@ -161,6 +161,7 @@ namespace GeneXus.Programs {
       protected void BeforeValidate0173( )
       {
       }
+
       public facturaelectronica( )
       {
          initialize();

@@ -73,11 +73,15 @@ namespace GeneXus.Data.NTier
       public void readNext( int cursor )
       {
          DbDataReader reader = readers[cursor];
-         status[cursor] = reader.Read( ) ? 0 : 101;
-         for ( int i = 0 ; status[cursor] == 0 && i < buffers[cursor].Length ; i++ )
+         status[cursor] = 101;
+         if ( reader.Read( ) )
          {
-            Array buffer = (Array)buffers[cursor][i];
-            buffer.SetValue( Convert.ChangeType( reader.GetValue( i), buffer.GetType( ).GetElementType( ), CultureInfo.InvariantCulture), 0);
+            status[cursor] = 0;
+            for ( int i = 0 ; i < buffers[cursor].Length ; i++ )
+            {
+               Array buffer = (Array)buffers[cursor][i];
+               buffer.SetValue( Convert.ChangeType( reader.GetValue( i), buffer.GetType( ).GetElementType( ), CultureInfo.InvariantCulture), 0);
+            }
          }
       }
 

@@ -27,7 +27,10 @@ namespace GeneXus.Application
          get {
             if ( connection == null )
             {
-               ConnectionStringSettings settings = ConfigurationManager.ConnectionStrings["Default"];
+               // Read from the application's own config file (web.config under the host).
+               ExeConfigurationFileMap map = new ExeConfigurationFileMap( );
+               map.ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+               ConnectionStringSettings settings = ConfigurationManager.OpenMappedExeConfiguration( map, ConfigurationUserLevel.None).ConnectionStrings.ConnectionStrings["Default"];
                connection = DbProviderFactories.GetFactory( settings.ProviderName).CreateConnection( );
                connection.ConnectionString = settings.ConnectionString;
                connection.Open( );
