@@ -119,6 +119,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd0173( )
       {
+         pr_default.close(45);
       }
 
       protected void AfterConfirm0173( )

@@ -13,8 +13,9 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Gives the next FECabId of one company and date, in the series of the external flag:
-      /// 1 + the highest stored, or, for the first of the series, flag x 10^14 + 1, so that own
-      /// and external invoices never share a key.
+      /// 1 + the highest stored in that series' range (FECabId / 10^14 = flag), or, for the first
+      /// of the series, flag x 10^14 + 1, so that own and external invoices never share a key,
+      /// even after an update changes a header's flag.
       /// </summary>
       public void execute( long aP0_EmpresaId ,
                            DateTime aP1_FEFechaAlta ,
@@ -49,7 +50,7 @@ namespace GeneXus.Programs {
       public CursorDef[] getCursors( )
       {
          return new CursorDef[] {
-            new CursorDef("P00012", "SELECT COALESCE(MAX(FECabId), 0) FROM FECab WHERE EmpresaId = ? AND FEFechaAlta = ? AND FEFacturaEsExterna = ?")
+            new CursorDef("P00012", "SELECT COALESCE(MAX(FECabId), 0) FROM FECab WHERE EmpresaId = ? AND FEFechaAlta = ? AND FECabId / 100000000000000 = ?")
          };
       }
    }

@@ -105,6 +105,8 @@ public class PageTests
       Dictionary<string, object> unknown = Page( "UPD&_EventName=ENTER&EMPRESAID=1&FEFECHAALTA=13/12/26&FECABID=2&FEFACTURAESEXTERNA=0");
       Assert.Equal( new object[] {"There is no invoice with this key."}, unknown["Messages"]);
       Assert.Equal( "1 1", Sql( "SELECT COUNT(*) || ' ' || SUM(FEFacturaEsExterna) FROM FECab"));
+      // The header now external still holds own number 1: the next own one is 2.
+      Assert.Equal( "1 13/12/26 2", Header( Insert( "1", "13/12/26", "0")));
    }
 
    [Fact]
