@@ -126,19 +126,14 @@ namespace GeneXus.Programs {
       {
          if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
          {
-            // GXt_int1 is seeded with the current id. It is passed as out, so the callee must
-            // assign it and this seed never reaches the callee.
-            GXt_int1 = A3FECabId;
             // Only inserts get a header number here, so an update or delete keeps the existing
             // A3FECabId. The number is worked out from company, creation date and the external
             // flag.
-            new prcdamenextfecabid(context ).execute( A1EmpresaId, A2FEFechaAlta, A310FEFacturaEsExterna, out  GXt_int1) ;
+            new prcdamenextfecabid(context ).execute( A1EmpresaId, A2FEFechaAlta, A310FEFacturaEsExterna, out A3FECabId) ;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0)));
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A2FEFechaAlta", context.localUtil.Format(A2FEFechaAlta, "99/99/99"));
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A310FEFacturaEsExterna", StringUtil.Str( (decimal)(A310FEFacturaEsExterna), 1, 0));
-            // The new id is copied into A3FECabId only after the three inputs are sent to the
-            // client, so the id goes out last.
-            A3FECabId = GXt_int1;
+            // The new id is sent after the three inputs, so it goes out last.
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A3FECabId", StringUtil.LTrim( StringUtil.Str( (decimal)(A3FECabId), 15, 0)));
          }
       }
@@ -486,7 +481,6 @@ namespace GeneXus.Programs {
       private int trnEnded ;
       private long A1EmpresaId ;
       private long A3FECabId ;
-      private long GXt_int1 ;
       private string Gx_mode ;
       private string sMode73 ;
       private string sEvt ;
